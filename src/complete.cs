@@ -30,9 +30,8 @@ public class complete : MonoBehaviour
         }
         else
         {
-            // Only the in-memory level resets. The saved "Levelno" keeps its value above 15, so
-            // every later call lands here again.
             LevelControl.levelno = 1;
+            PlayerPrefs.SetInt("Levelno", 1);
             StartCoroutine(LevelController.staticInstance.LoadAsynchronously(UnityEngine.SceneManagement.SceneManager.GetActiveScene().name));
         }
         PlayBackGroundMusic._playBackGroundMusic.buttonTapSound();

@@ -1,0 +1,4 @@
+public class LevelControl
+{
+    public static int levelno;
+}
